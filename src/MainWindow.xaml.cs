@@ -35,12 +35,9 @@ namespace BringCellIntoView
         /// </summary>
         private void Button_Click(object sender, RoutedEventArgs e)
         {
-            // This first read is replaced before it is used.
+            // The start time is read directly before the measured calls, so nothing before them is
+            // counted.
             var now = DateTime.Now;
-
-            // The start time is read again directly before the measured calls, so nothing between
-            // the two reads is counted.
-            now = DateTime.Now;
 
             // Index 5999 is the last record only while GetData is called with 6000 points. With
             // fewer records the indexer throws, so change this index and that count together.
